@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Controller : MonoBehaviour
+{
+    public void Link(string LinkID)
+    {
+        Application.OpenURL(LinkID);
+    }
+}
