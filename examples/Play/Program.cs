@@ -65,7 +65,7 @@ public class Scene
         gameManager.EndTime = 0.1f;
         foreach (MonoBehaviour script in scripts)
         {
-            foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(field => field.IsDefined(typeof(SerializeField))))
+            foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(member => member.IsDefined(typeof(SerializeField))))
             {
                 field.SetValue(script, GetType().GetField(field.Name).GetValue(this));
             }
