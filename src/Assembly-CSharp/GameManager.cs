@@ -21,7 +21,7 @@ public class GameManager : MonoBehaviour
 
     private void Update()
     {
-        this.bar.value = (float)this.nowmoney;
+        this.bar.value = this.nowmoney;
     }
 
     public void ToggleMenu(int index)
