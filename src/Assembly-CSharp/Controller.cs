@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class Controller : MonoBehaviour
 {
-    public void Link(string LinkID)
+    public void Link(string url)
     {
-        Application.OpenURL(LinkID);
+        Application.OpenURL(url);
     }
 }
